@@ -6,7 +6,7 @@ using System;
 /// loader runs last decides the text the whole game shows. Any field this method does not assign
 /// keeps whatever value it had before the call.
 /// </summary>
-public class StringsIRN : Strings
+public partial class StringsIRN : Strings
 {
 	/// <summary>
 	/// Every assignment here is a plain overwrite with no checks. Calling this twice gives the same

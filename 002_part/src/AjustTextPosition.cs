@@ -8,7 +8,10 @@ public class AjustTextPosition : MonoBehaviour
 	void Update()
 	{
 		if(UnityEngine.Screen.height<900)
+		{
 			this.enabled = false;
+			return;
+		}
 		
 		float p = 0.75f;
 		

@@ -1,0 +1,9 @@
+/// <summary>
+/// Game-wide settings, among them the language the player picked.
+/// </summary>
+public static class Constants
+{
+	public enum LANGUAGES { ENGLISH, PORTUGUESE, RUSSIAN, CHINESE, JAPANESE, FRENCH, SPANISH, GERMAN, KOREAN }
+
+	public static LANGUAGES LANGUAGE = LANGUAGES.ENGLISH;
+}
