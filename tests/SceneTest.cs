@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -8,11 +9,14 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Each test starts from an empty scene, empty PlayerPrefs, a 960x640 screen and English, and
-/// reads what the game logs.
+/// Each test starts from an empty scene, empty PlayerPrefs, a 960x640 screen, English and the
+/// Strings fields as no table has loaded them, and reads what the game logs.
 /// </summary>
 public abstract class SceneTest : IDisposable
 {
+    private static readonly FieldInfo[] stringFields = typeof(Strings).GetFields(BindingFlags.Public | BindingFlags.Static);
+    private static readonly object[] baseStrings = stringFields.Select(f => f.GetValue(null)).ToArray();
+
     protected readonly List<string> log = new List<string>();
 
     protected SceneTest()
@@ -34,6 +38,12 @@ public abstract class SceneTest : IDisposable
         Screen.width = 960;
         Screen.height = 640;
         Constants.LANGUAGE = Constants.LANGUAGES.ENGLISH;
+        ResetStrings();
+    }
+
+    protected static void ResetStrings()
+    {
+        for (int i = 0; i < stringFields.Length; i++) stringFields[i].SetValue(null, baseStrings[i]);
     }
 
     private void OnLog(string condition, string stackTrace, LogType type)

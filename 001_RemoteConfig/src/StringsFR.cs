@@ -1301,7 +1301,7 @@ public partial class StringsFR: Strings
 				SKILL_EFFECT_DURATION + ": 5s\n" +
 				SKILL_EFFECT_AREA + ": " + SKILL_EFFECT_CIRCLE + ", 6\n" +
 				SKILL_EFFECT_HP_CURRENT + ": +10 " + SKILL_EFFECT_PER_SECOND + " " + SKILL_EFFECT_ALL_ALLIES,
-				ITEM_SYMBOL_OF_LIFE_NAME,
+				ITEM_SYMBOL_OF_LIFE_DESCRIPTION,
 				new SkillStatsStrings[] {
 					new SkillStatsStrings(SKILL_EFFECT_DURATION, new string[] { "5s"}),
 					new SkillStatsStrings(SKILL_EFFECT_HPS, new string[] { "10"})
@@ -1871,7 +1871,7 @@ public partial class StringsFR: Strings
 				SKILL_EFFECT_DURATION + ": 5s\n" + 
 				SKILL_EFFECT_AREA + ": "+SKILL_EFFECT_CIRCLE+", 6\n" + 
 				SKILL_EFFECT_HP_CURRENT + ": +10 " + SKILL_EFFECT_PER_SECOND + " " + SKILL_EFFECT_ALL_ALLIES,
-				ITEM_SYMBOL_OF_LIFE_NAME,
+				ITEM_SYMBOL_OF_LIFE_DESCRIPTION,
 				new SkillStatsStrings[] {
 					new SkillStatsStrings(SKILL_EFFECT_DURATION, new string[] { "5s"}),
 					new SkillStatsStrings(SKILL_EFFECT_HPS, new string[] { "10"})
