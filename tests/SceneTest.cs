@@ -9,8 +9,9 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Each test starts from an empty scene, empty PlayerPrefs, a 960x640 screen, English and the
-/// Strings fields as no table has loaded them, and reads what the game logs.
+/// Each test starts from an empty scene, empty PlayerPrefs, a 960x640 screen, English, the
+/// Strings fields as no table has loaded them, no ad fetched and no tutorial set up, and reads
+/// what the game logs.
 /// </summary>
 public abstract class SceneTest : IDisposable
 {
@@ -39,6 +40,9 @@ public abstract class SceneTest : IDisposable
         Screen.height = 640;
         Constants.LANGUAGE = Constants.LANGUAGES.ENGLISH;
         ResetStrings();
+        HeyzapAds.start("", 0);
+        MapInfoLoader.unityMap = null;
+        LoadingManager.instance.levelToLoad = null;
     }
 
     protected static void ResetStrings()

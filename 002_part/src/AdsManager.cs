@@ -22,7 +22,7 @@ static public class AdsManager
 	
 		bool displayed = false;
 		
-		if(current_play_time > 0)
+		if(current_play_time >= 0)
 		{
 			if((current_play_time  % 2) == 0)
 			{

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 /// <summary>
 /// Game-wide settings, among them the language the player picked.
 /// </summary>
@@ -9,4 +11,11 @@ public static class Constants
 
 	/// <summary>Appended to the About text of the language tables.</summary>
 	public const string GAME_REVISION = " r1";
+
+	public const string LEVEL_MENU = "Menu";
+	// The first level of a new player, where the tutorial starts.
+	public const string LEVEL_INITIAL_SCENE = "InitialScene";
+
+	/// <summary>The store's products by id, as the store last answered.</summary>
+	public static Dictionary<string, IAPProduct> iapList = new Dictionary<string, IAPProduct>();
 }

@@ -58,14 +58,14 @@ public class SplashScreen : MonoBehaviour {
 
 			if( iAdState.Equals( "hide" ))
 			{
-				// The crystal reward is given on hide, only for the daily-crystals ad type.
-				if (AdsManager.type == AdsManager.Type.ad30CrystalsDay)
+				// The crystal reward is given on hide, only for the reward video.
+				if (AdsManager.type == AdsManager.Type.freegold)
 					Profile.instance.AddCrystals( 2 );
 			}
 		
 			if ( iAdState.Equals( "failed" ) )
 			{
-				if (AdsManager.type == AdsManager.Type.ad30CrystalsDay)
+				if (AdsManager.type == AdsManager.Type.freegold)
 					PopUpManager.instance.ShowMessage( Strings.ADCOLONY_NOTREADY );
 		
 				// When a video fails for the showad type, an interstitial is shown instead.

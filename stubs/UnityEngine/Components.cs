@@ -37,3 +37,19 @@ namespace UnityEngine
         }
     }
 }
+
+namespace UnityEngine
+{
+    public class Camera : Behaviour
+    {
+    }
+
+    public class AudioClip : Object
+    {
+    }
+
+    public static class AudioListener
+    {
+        public static bool pause;
+    }
+}
