@@ -78,4 +78,6 @@ public class Recorder : MonoBehaviour
     void Activate() { heard.Add("Activate"); }
     void Deactivate() { heard.Add("Deactivate"); }
     void Finish() { heard.Add("Finish"); }
+    void SkillPass1() { heard.Add("SkillPass1"); }
+    void SkillPass2() { heard.Add("SkillPass2"); }
 }

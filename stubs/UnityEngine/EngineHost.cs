@@ -96,6 +96,19 @@ namespace UnityEngine
             while (time < end) Frame();
         }
 
+        /// <summary>Two colliders start to overlap, one of them a trigger: each object hears of the other.</summary>
+        public static void TriggerEnter(Collider trigger, Collider other)
+        {
+            Deliver(trigger.gameObject, "OnTriggerEnter", other);
+            Deliver(other.gameObject, "OnTriggerEnter", trigger);
+        }
+
+        public static void TriggerExit(Collider trigger, Collider other)
+        {
+            Deliver(trigger.gameObject, "OnTriggerExit", other);
+            Deliver(other.gameObject, "OnTriggerExit", trigger);
+        }
+
         private static List<MonoBehaviour> Running()
         {
             return objects.Where(go => go.activeInHierarchy)

@@ -70,6 +70,8 @@ namespace UnityEngine
 
         public Transform transform { get; }
 
+        public GameObject gameObject => this;
+
         public GameObject() : this("New Game Object")
         {
         }
@@ -86,6 +88,8 @@ namespace UnityEngine
         public bool activeSelf => active;
 
         public bool activeInHierarchy => active && !destroyed && (transform.parent is null || transform.parent.gameObject.activeInHierarchy);
+
+        public Collider collider => GetComponent<Collider>();
 
         public void SetActive(bool value)
         {
@@ -203,6 +207,8 @@ namespace UnityEngine
             get => gameObject.tag;
             set => gameObject.tag = value;
         }
+
+        public Collider collider => gameObject.collider;
 
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 
