@@ -91,6 +91,8 @@ namespace UnityEngine
 
         public Collider collider => GetComponent<Collider>();
 
+        public Camera camera => GetComponent<Camera>();
+
         public void SetActive(bool value)
         {
             bool was = activeInHierarchy;
@@ -209,6 +211,8 @@ namespace UnityEngine
         }
 
         public Collider collider => gameObject.collider;
+
+        public Camera camera => gameObject.camera;
 
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 
