@@ -10,8 +10,8 @@ using Xunit;
 
 /// <summary>
 /// Each test starts from an empty scene, empty PlayerPrefs, a 960x640 screen, English, the
-/// Strings fields as no table has loaded them, no ad fetched and no tutorial set up, and reads
-/// what the game logs.
+/// Strings fields as no table has loaded them, no ad fetched, no tutorial set up, in the editor
+/// with Firebase available, and reads what the game logs.
 /// </summary>
 public abstract class SceneTest : IDisposable
 {
@@ -43,6 +43,11 @@ public abstract class SceneTest : IDisposable
         HeyzapAds.start("", 0);
         MapInfoLoader.unityMap = null;
         LoadingManager.instance.levelToLoad = null;
+        Application.isEditor = true;
+        FirebaseController.isAvailable = true;
+        Yoonity.DebugU.enabled = false;
+        Profile.instance.prematchCount = 0;
+        Constants.savedVersion = null;
     }
 
     protected static void ResetStrings()

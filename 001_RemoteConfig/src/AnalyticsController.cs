@@ -281,7 +281,7 @@ public class AnalyticsController
                         break;
                     case LevelFinishStatus.defeat:
                         SendEvent(FIRST_FLOW_PREFIX + firstFlowString((byte)((Profile.instance.prematchCount == 3) ? firstFlowDescription._prematch2Finish : firstFlowDescription._prematch1Finish)));
-                        SendEvent(FIRST_FLOW_PREFIX + firstFlowString((byte)((Profile.instance.prematchCount == 2) ? firstFlowDescription._prematch2Finish : firstFlowDescription._prematch1Finish)) + "_lost");
+                        SendEvent(FIRST_FLOW_PREFIX + firstFlowString((byte)((Profile.instance.prematchCount == 3) ? firstFlowDescription._prematch2Finish : firstFlowDescription._prematch1Finish)) + "_lost");
                         break;
                     case LevelFinishStatus.quit:
                         break;

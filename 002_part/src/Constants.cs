@@ -18,4 +18,13 @@ public static class Constants
 
 	/// <summary>The store's products by id, as the store last answered.</summary>
 	public static Dictionary<string, IAPProduct> iapList = new Dictionary<string, IAPProduct>();
+
+	// The version the player last ran, when the game read one, and the version running now.
+	public static string savedVersion;
+	public static string currentVersion = UnityEngine.Application.version;
+
+	public const int HERO_PRICE_CRYSTAL = 100;
+
+	// The device's network addresses, reported with remote-config errors and issue forms.
+	public static string[] ipAdress = new string[0];
 }

@@ -7,7 +7,7 @@ public class Profile
 {
 	public static readonly Profile instance = new Profile();
 
-	/// <summary>Which of the first-flow prematches the player is in (1 or 2), 0 before them.</summary>
+	/// <summary>How far the player is through the first-flow prematches; 0 before them.</summary>
 	public int prematchCount;
 
 	/// <summary>readyToSave writes PlayerPrefs out at once.</summary>
