@@ -1,4 +1,5 @@
-// Stand-in for the Yoonity utility library: the members the game calls.
+// Stand-in for the Yoonity utility library: the members the game calls. DateTimeLogic reads the
+// local clock instead of a time server.
 using System.Collections;
 using System.Linq;
 using UnityEngine;
@@ -28,5 +29,18 @@ namespace Yoonity
     public static class DebugU
     {
         public static bool enabled;
+    }
+}
+
+namespace Yoonity
+{
+    /// <summary>The game's clock. The stand-in reads the local clock, and is synced from the start.</summary>
+    public class DateTimeLogic
+    {
+        public static readonly DateTimeLogic instance = new DateTimeLogic();
+
+        public bool synced = true;
+
+        public System.DateTime Now => System.DateTime.Now;
     }
 }

@@ -31,7 +31,13 @@ namespace Selletix
 
         private void Awake()
         {
-            Destroy(gameObject);
+            if (instance == null)
+            {
+                instance = this;
+                m_store = GetComponent<StoreHandler>();
+            }
+            else
+                Destroy(gameObject);
         }
 
         private void OnDestroy()
