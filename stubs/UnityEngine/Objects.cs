@@ -72,10 +72,6 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name)
         {
             this.name = name;
