@@ -89,11 +89,10 @@ namespace UnityEngine
             for (int i = 0; i < count; i++) Frame();
         }
 
-        /// <summary>Runs frames until the given number of (scaled) seconds has passed.</summary>
+        /// <summary>Runs as many frames as the given number of seconds holds.</summary>
         public static void Run(float seconds)
         {
-            double end = time + seconds - Epsilon;
-            while (time < end) Frame();
+            Frames((int)Math.Ceiling(seconds / frameTime - Epsilon));
         }
 
         /// <summary>Two colliders start to overlap, one of them a trigger: each object hears of the other.</summary>
@@ -194,7 +193,7 @@ namespace UnityEngine
 
         private static void Step(Coroutine co)
         {
-            if (co.owner is not null && !co.owner.gameObject.activeInHierarchy || co.owner?.destroyed == true || !co.routine.MoveNext())
+            if (co.owner is not null && (co.owner.destroyed || !co.owner.gameObject.activeInHierarchy) || !co.routine.MoveNext())
             {
                 coroutines.Remove(co);
                 return;
