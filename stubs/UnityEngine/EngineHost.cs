@@ -149,14 +149,9 @@ namespace UnityEngine
         {
             MethodInfo m = FindMethod(target.GetType(), name);
             if (m is null) return null;
-            return CallMethod(target, m, m.GetParameters().Length == 1 ? new[] { value } : null);
-        }
-
-        internal static object CallMethod(object target, MethodInfo m, object[] args)
-        {
             try
             {
-                return m.Invoke(target, args);
+                return m.Invoke(target, m.GetParameters().Length == 1 ? new[] { value } : null);
             }
             catch (TargetInvocationException e)
             {
