@@ -6,6 +6,14 @@ using UnityEngine;
 public class SpriteText : MonoBehaviour
 {
     public string Text { get; set; } = "";
+
+    /// <summary>The camera the text is shown with.</summary>
+    public Camera RenderCamera;
+
+    public void SetCamera(Camera cam)
+    {
+        RenderCamera = cam;
+    }
 }
 
 public class SimpleSprite : MonoBehaviour
@@ -31,6 +39,13 @@ public class EZScreenPlacement : MonoBehaviour
     public Camera RenderCamera;
     public bool ignoreZ;
     public bool DontForceToInt;
+
+    /// <summary>Shows the object through cam: it becomes the RenderCamera and the object is placed again.</summary>
+    public void SetCamera(Camera cam)
+    {
+        RenderCamera = cam;
+        PositionOnScreen();
+    }
 
     /// <summary>NONE measures from the screen's bottom-left corner; OBJECT from relativeObject on screen.</summary>
     public void PositionOnScreen()

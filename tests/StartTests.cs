@@ -174,4 +174,30 @@ public class StartTests : SceneTest
 
         Assert.Null(popUps.confirmationAction);
     }
+
+    [Fact]
+    public void TheGuiCameraReachesTheTextsAndPlacementsOfThePopUps()
+    {
+        var manager = new GameObject("PopUpManager");
+        manager.SetActive(false);
+        Transform lastFrame = null;
+        foreach (string frame in new[] { "WaitingPopUp", "ConfirmationPopUp", "MessagePopUp", "NotEnoughCash" })
+        {
+            lastFrame = Make<PopUpFrame>(frame, manager.transform).transform;
+        }
+        SpriteText text = Make<SpriteText>("Text", lastFrame);
+        EZScreenPlacement placement = Make<EZScreenPlacement>("Close", lastFrame);
+        placement.screenPos = new Vector3(40, -30, 5);
+        Camera cam = Make<Camera>("GUICamera");
+        cam.transform.position = new Vector3(1000, 0, 0);
+        PopUpManager popUps = manager.AddComponent<PopUpManager>();
+        popUps.GUICamera = cam;
+
+        manager.SetActive(true);
+        EngineHost.Frame();
+
+        Assert.DoesNotContain(log, line => line.Contains("has no receiver"));
+        Assert.Same(cam, text.RenderCamera);
+        Assert.True(placement.transform.position == cam.ScreenToWorldPoint(new Vector3(40, 610, 5)), placement.transform.position.ToString());
+    }
 }
