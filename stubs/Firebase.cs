@@ -1,8 +1,9 @@
 // Stand-in for the Firebase Analytics SDK for Unity. No Firebase project is reached: events,
-// user properties and the collection switch are dropped. FirebaseController (the app's check that
-// Firebase initialised) reports it available, since this stand-in is always there; the host may
-// turn it off.
+// user properties and the collection switch are logged, one line each, and go no further.
+// FirebaseController (the app's check that Firebase initialised) reports it available, since this
+// stand-in is always there; the host may turn it off.
 using System.Globalization;
+using UnityEngine;
 
 public static class FirebaseController
 {
@@ -34,12 +35,24 @@ namespace Firebase.Analytics
         public const string ParameterValue = "value";
         public const string ParameterVirtualCurrencyName = "virtual_currency_name";
 
-        public static void LogEvent(string name) { }
+        public static void LogEvent(string name)
+        {
+            Debug.Log("Firebase: event " + name);
+        }
 
-        public static void LogEvent(string name, params Parameter[] parameters) { }
+        public static void LogEvent(string name, params Parameter[] parameters)
+        {
+            Debug.Log("Firebase: event " + name + " (" + string.Join(", ", (object[])parameters) + ")");
+        }
 
-        public static void SetUserProperty(string name, string property) { }
+        public static void SetUserProperty(string name, string property)
+        {
+            Debug.Log("Firebase: user property " + name + " (" + property + ")");
+        }
 
-        public static void SetAnalyticsCollectionEnabled(bool enabled) { }
+        public static void SetAnalyticsCollectionEnabled(bool enabled)
+        {
+            Debug.Log("Firebase: analytics collection enabled (" + enabled + ")");
+        }
     }
 }

@@ -28,6 +28,18 @@ public class AnalyticsTests : SceneTest
     }
 
     [Fact]
+    public void OutsideTheEditorAnEventReachesBothServicesWithItsValues()
+    {
+        Application.isEditor = false;
+
+        AnalyticsController.SendLevelPlayed(false, 3);
+
+        Assert.Contains("Firebase: event v3levelStart (level: v3level 03)", log);
+        Assert.Contains("Unity Analytics: event v3levelStart (level: v3level 03)", log);
+        Assert.Empty(Sent(Unity));
+    }
+
+    [Fact]
     public void FirstFlowStepsAreNamedByIdAndStep()
     {
         AnalyticsController.SendTutorialStep(3);
