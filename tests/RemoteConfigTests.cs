@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using RemoteConfig;
 using UnityEngine;
 using Xunit;
@@ -87,6 +88,11 @@ public class RemoteConfigTests : SceneTest
         VIPPassConfig pass = VIPPassConfig.Build("vip_pass|0.5|30|100|10|ignored");
         Assert.Equal(0.5f, pass.timerMultiplier);
         Assert.Equal(400, pass.totalCristals);
+
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try { Assert.Equal(0.5f, VIPPassConfig.Build("vip_pass|0.5").timerMultiplier); }
+        finally { CultureInfo.CurrentCulture = culture; }
 
         VIPPassConfig partial = VIPPassConfig.Build("vip_pass|1.5");
         Assert.Equal("vip_pass", partial.iapID);

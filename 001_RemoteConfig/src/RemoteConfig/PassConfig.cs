@@ -46,7 +46,7 @@ namespace RemoteConfig
 								break;
 							case 1:
 								// Out-of-range values are clamped, so 1.5 becomes 1.
-								pc.timerMultiplier = Mathf.Clamp(float.Parse(split[i]), 0, 1f);
+								pc.timerMultiplier = Mathf.Clamp(float.Parse(split[i], System.Globalization.CultureInfo.InvariantCulture), 0, 1f);
 								break;
 							case 2:
 								pc.activeDays = Int32.Parse(split[i]);
