@@ -1182,9 +1182,9 @@ public class StringsPT : Strings
 		// The three-per-match limit is stated here only; the real cap is enforced elsewhere.
 		ITEM_MAX = "Max de 3 itens de cada por partida";
 
-		// Prepended with no separator to every equipment tooltip below. Any spacing or newline
-		// between it and the stat text must come from this string.
-		STATS_PERMANENT_EQUIPMENT = "Permanente durante a partida";
+		// Prepended to every equipment tooltip below; the newline between it and the stat text
+		// comes from this string.
+		STATS_PERMANENT_EQUIPMENT = "Permanente durante a partida\n";
 
 		MENU_EQUIPMENT = "Equipamento";
 
