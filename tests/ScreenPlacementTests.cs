@@ -80,6 +80,22 @@ public class ScreenPlacementTests : SceneTest
     }
 
     [Fact]
+    public void AdjustScrollAreaUsesItsOwnCameraWhenNoObjectIsNamedGUICamera()
+    {
+        Camera cam = GuiCamera();
+        cam.gameObject.name = "Camera";
+        var list = Make<UIScrollList>("List");
+        var placement = list.gameObject.AddComponent<AbstractScreenPlacement>();
+        placement.AdjustScrollArea = true;
+        placement.GUICamera = cam;
+        placement.scrollViewArea = new Vector2(0.5f, 0.5f);
+
+        EngineHost.Frame();
+
+        Assert.Equal(504, list.viewableArea.x, 3);
+    }
+
+    [Fact]
     public void AutoScaleScalesOnceForTheScreenHeight()
     {
         Screen.height = 480;

@@ -67,7 +67,8 @@ public class AbstractScreenPlacement : MonoBehaviour
 			{
 				UIScrollList list = this.GetComponent<UIScrollList>();
 				
-				Camera cam = GameObject.Find("GUICamera").camera;
+				GameObject guiCamObj = GameObject.Find("GUICamera");
+				Camera cam = guiCamObj != null ? guiCamObj.camera : (GUICamera != null ? GUICamera : Camera.main);
 				Plane p = new Plane(cam.transform.forward,cam.transform.position);
 				float d = p.GetDistanceToPoint(this.transform.position);
 				// World units per screen pixel at this object's depth: the world distance between
