@@ -57,17 +57,21 @@ public class MatchTests : SceneTest
     }
 
     [Fact]
-    public void TheAltarHealsTheHeroesOfItsSideOncePerPeriod()
+    public void TheAltarHealsTheLivingHeroesOfItsSideOncePerPeriod()
     {
         AltarRegeneration altar = BlueAltar();
+        AttributesController dead = Unit("Dead", "BlueSide", "Hero", 1000, 0);
         AttributesController hero = Unit("Hero", "BlueSide", "Hero", 1049, 500);
 
+        EngineHost.TriggerEnter(altar.collider, dead.collider);
+        dead.gameObject.layer = LayerMask.NameToLayer("Morto");
         EngineHost.TriggerEnter(altar.collider, hero.collider);
         EngineHost.Run(0.9f);
         Assert.Equal(500, hero.hpCurrent);
         EngineHost.Run(0.1f);
 
         Assert.Equal(540, hero.hpCurrent);
+        Assert.Equal(0, dead.hpCurrent);
         Assert.Equal(new[] { "Activate" }, Effect(hero).heard);
     }
 

@@ -38,9 +38,8 @@ public class AltarRegeneration : MonoBehaviour
 		//foreach no team
 		foreach(GameObject g in team)
 		{
-			// This stops the whole pass at the first dead hero, so heroes later in the list are
-			// not healed this tick.
-			if(g.layer == LayerMask.NameToLayer("Morto")) break;
+			// Dead heroes are skipped; heroes later in the list are still healed this tick.
+			if(g.layer == LayerMask.NameToLayer("Morto")) continue;
 			
 			AttributesController controller = g.GetComponent<AttributesController>();
 			// Integer division: max HP 1000 gives 1000 / 50 = 20, times effectHP. Totals under 50
