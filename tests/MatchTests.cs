@@ -145,6 +145,7 @@ public class MatchTests : SceneTest
         Assert.True(shot.Shoot(Vector3.zero, target.transform, 12.5f));
         EngineHost.Run(0.1f);
         Assert.Equal(100, target.hpCurrent);
+        Assert.Equal(0, shot.transform.position.z);
         EngineHost.Run(0.2f);
         Assert.Equal(88, target.hpCurrent);
         Assert.False(shot.activated);

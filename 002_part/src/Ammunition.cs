@@ -40,7 +40,7 @@ public class Ammunition : MonoBehaviour {
 			//Pointing the shot in the target direction.
 			myTransform.LookAt(target);
 			//Move the shot forward.
-			myTransform.Translate(this.transform.forward * NumberOfMovesForward / 10.0f,Space.Self);
+			myTransform.Translate(Vector3.forward * NumberOfMovesForward / 10.0f,Space.Self);
 		}
 		
 		// Damage is rounded to an int: 12.5 becomes 12 with banker's rounding.
@@ -91,7 +91,7 @@ public class Ammunition : MonoBehaviour {
 		if(activated)
 		{
 			myTransform.LookAt(target);
-			myTransform.Translate(this.transform.forward * (speed * Time.smoothDeltaTime),Space.Self);
+			myTransform.Translate(Vector3.forward * (speed * Time.smoothDeltaTime),Space.Self);
 			
 			// Hit radius is two frames of travel, so a fast shot cannot step past the target
 			// between frames.

@@ -305,9 +305,15 @@ namespace UnityEngine
             if (d.magnitude > 0) forward = d.normalized;
         }
 
-        /// <summary>Moves by the vector given, in world space, whatever the Space.</summary>
+        /// <summary>Moves by the vector given, in world space or along the axes of the direction faced (Space.Self).</summary>
         public void Translate(Vector3 translation, Space relativeTo)
         {
+            if (relativeTo == Space.Self)
+            {
+                Vector3 right = new Vector3(forward.z, 0, -forward.x).normalized;
+                Vector3 up = new Vector3(forward.y * right.z, forward.z * right.x - forward.x * right.z, -forward.y * right.x);
+                translation = right * translation.x + up * translation.y + forward * translation.z;
+            }
             position += translation;
         }
 
