@@ -158,21 +158,24 @@ public class MatchTests : SceneTest
         Assert.False(second.activated);
     }
 
-    [Fact]
-    public void AFullWaveOfReadyMinionsFillsLaneAThenLaneBOnBothSides()
+    /// <summary>
+    /// A spawner with half of maxMinions, rounded up, as slots per lane and side, and its pool of
+    /// minions, run for 30 s.
+    /// </summary>
+    private static AttributesController[] SpawnWave(int maxMinions, int count, System.Func<int, bool> ready)
     {
         var spawner = new GameObject("Spawner");
         var lanes = new GameObject("Lanes");
         lanes.transform.parent = spawner.transform;
-        LaneWaypointController laneA = Lane("LaneA", lanes.transform, 10);
-        LaneWaypointController laneB = Lane("LaneB", lanes.transform, 20);
+        Lane("LaneA", lanes.transform, 10);
+        Lane("LaneB", lanes.transform, 20);
         var points = new GameObject("SpawnPoints");
         points.transform.parent = spawner.transform;
         foreach (string group in new[] { "LaneBlueA", "LaneBlueB", "LaneRedA", "LaneRedB" })
         {
             var g = new GameObject(group);
             g.transform.parent = points.transform;
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < (maxMinions + 1) / 2; i++)
             {
                 var slot = new GameObject(group + i);
                 slot.transform.parent = g.transform;
@@ -180,18 +183,29 @@ public class MatchTests : SceneTest
             }
         }
         Make<AIStats>("AIStats");
-        AttributesController[] minions = Enumerable.Range(0, 22).Select(i =>
+        AttributesController[] minions = Enumerable.Range(0, count).Select(i =>
         {
             AttributesController m = Unit("Minion" + i, "Default", "Minion", 50, 10);
             m.minionSide = i % 2 == 0 ? 1 : 2;
-            m.readyToSpawn = i != 4 && i < 21;
+            m.readyToSpawn = ready(i);
             m.gameObject.AddComponent<Rigidbody>().isKinematic = true;
             return m;
         }).ToArray();
         foreach (AttributesController m in minions) m.transform.position = Vector3.zero;
-        spawner.AddComponent<SpawnMinion>();
+        spawner.SetActive(false);
+        spawner.AddComponent<SpawnMinion>().maxMinions = maxMinions;
+        spawner.SetActive(true);
 
         EngineHost.Run(30f);
+        return minions;
+    }
+
+    [Fact]
+    public void AFullWaveOfReadyMinionsFillsLaneAThenLaneBOnBothSides()
+    {
+        AttributesController[] minions = SpawnWave(10, 22, i => i != 4 && i < 21);
+        LaneWaypointController laneA = GameObject.Find("LaneA").GetComponent<LaneWaypointController>();
+        LaneWaypointController laneB = GameObject.Find("LaneB").GetComponent<LaneWaypointController>();
 
         AttributesController[] red = minions.Where(m => m.minionSide == 1 && m.name != "Minion4").ToArray();
         for (int i = 0; i < 10; i++)
@@ -211,6 +225,16 @@ public class MatchTests : SceneTest
         Assert.Equal(5, GameObject.Find("AIStats").GetComponent<AIStats>().blueMinionsInLaneB.Count);
         Assert.True(minions[4].transform.position == Vector3.zero);
         Assert.Null(minions[4].behavior.Fsm.lastEvent);
+    }
+
+    [Theory]
+    [InlineData(10, 20)]
+    [InlineData(11, 23)]
+    public void APoolOfTwiceMaxMinionsOrAnOddMaxMinionsSpawnsAFullWave(int maxMinions, int count)
+    {
+        AttributesController[] minions = SpawnWave(maxMinions, count, i => true);
+
+        Assert.Equal(2 * maxMinions, minions.Count(m => m.behavior.Fsm.lastEvent == "Spawn"));
     }
 
     [Fact]

@@ -55,13 +55,13 @@ public class SpawnMinion : MonoBehaviour
 		blueSideLayer = LayerMask.NameToLayer("BlueSide");
 		redSideLayer = LayerMask.NameToLayer("RedSide");
 	
-		// Integer division runs before the cast, so an odd maxMinions rounds down: 11 gives 5, not
-		// 6. This local hides the totalSpawns field, so the field is only set later in
+		// Half of maxMinions, rounded up, so an odd maxMinions such as 11 gives 6.
+		// This local hides the totalSpawns field, so the field is only set later in
 		// PopulaMinion.
-		int totalSpawns = Mathf.CeilToInt((float)(maxMinions / 2));
+		int totalSpawns = Mathf.CeilToInt(maxMinions / 2f);
 		
-		// Each team gets maxMinions / 2 spawn slots per lane. With the default of 10 that is 5
-		// slots in lane A and 5 in lane B.
+		// Each team gets maxMinions / 2 spawn slots per lane, rounded up. With the default of 10
+		// that is 5 slots in lane A and 5 in lane B.
 		laneA_Red = new Transform[totalSpawns];
 		laneA_Blue = new Transform[totalSpawns];
 		laneB_Blue = new Transform[totalSpawns];
@@ -140,7 +140,7 @@ public class SpawnMinion : MonoBehaviour
     {
         // Recomputed on every call so a maxMinions changed after Awake still splits the two lanes
         // at the same point.
-        totalSpawns = Mathf.CeilToInt((float)(maxMinions / 2));
+        totalSpawns = Mathf.CeilToInt(maxMinions / 2f);
 		
 	    if (minion.minionSide == 1) /*Red team*/
 	    {
@@ -148,7 +148,7 @@ public class SpawnMinion : MonoBehaviour
 			// The first half of the team fills lane A and the rest fills lane B.
 			if (totalRedReady < maxMinions && minion.readyToSpawn)
 			{	
-			    if (totalRedReady < maxMinions / 2)
+			    if (totalRedReady < totalSpawns)
 			    {
 			        Spawn(minion, false, 1, totalRedReady);
 			    }
@@ -169,7 +169,7 @@ public class SpawnMinion : MonoBehaviour
         {
             if (totalBlueReady < maxMinions && minion.readyToSpawn)
             {
-                if (totalBlueReady < maxMinions / 2)
+                if (totalBlueReady < totalSpawns)
                 {
                     Spawn(minion, true, 1, totalBlueReady);
                 }
@@ -241,7 +241,7 @@ public class SpawnMinion : MonoBehaviour
             }
         }
         contMinions++;
-        if (contMinions >= totalMinions.Length)
+        if (contMinions >= totalMinions.Length && (redMinionsReady < maxMinions || blueMinionsReady < maxMinions))
         {
             canTimerSpawn = false;
             contMinions = 0;
