@@ -1089,7 +1089,7 @@ public class StringsDE : Strings
         ITEM_VACUUM_STAFF_DESCRIPTION = "Halte Feinde mit diesem Stab fest und schade ihnen mit bis zu 40 TP!";
         ITEM_VOID_STAFF_NAME = "Stab der Leere";
         ITEM_MAX = "Maximal 3 Stück pro Spiel";
-        STATS_PERMANENT_EQUIPMENT = "Permanent während des Spiels";
+        STATS_PERMANENT_EQUIPMENT = "Permanent während des Spiels\n";
         MENU_EQUIPMENT = "Ausrüstung";
 
         // Item tooltips keyed by the enum value cast to byte. Dictionary.Add throws

@@ -1216,9 +1216,9 @@ public class StringsES : Strings
 		// The limit of 3 is text only.
 		ITEM_MAX = "Máximo 3 ítems por partido";
 
-		// Prepended with no separator to each permanent-equipment line in the first version of the
+		// Prepended, on a line of its own, to each permanent-equipment line in the first version of the
 		// item table.
-		STATS_PERMANENT_EQUIPMENT = "Permanente durante el partido";
+		STATS_PERMANENT_EQUIPMENT = "Permanente durante el partido\n";
 
 		MENU_EQUIPMENT = "Equip.";
 

@@ -1209,7 +1209,7 @@ public partial class StringsFR: Strings
 		ITEM_MAX = "Max. de 3 articles par match";
 		// Every permanent-equipment line in ITEM_DESCRIPTION starts with this text, so it must be
 		// set before that array is built.
-		STATS_PERMANENT_EQUIPMENT = "Permanent pendant le match";
+		STATS_PERMANENT_EQUIPMENT = "Permanent pendant le match\n";
 		MENU_EQUIPMENT = "Équipement";
 		
 		// Item texts keyed by a byte id. Dictionary.Add throws ArgumentException on a duplicate

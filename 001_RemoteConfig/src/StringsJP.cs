@@ -1018,7 +1018,7 @@ public class StringsJP : Strings
         ITEM_VOID_STAFF_NAME = "ボイドスタッフ";
         // Limit message. The count of three is fixed in the text.
         ITEM_MAX = "試合あたり3項目の最大";
-        STATS_PERMANENT_EQUIPMENT = "試合中の恒久的";
+        STATS_PERMANENT_EQUIPMENT = "試合中の恒久的\n";
         MENU_EQUIPMENT = "装置";
         // Keyed by byte item id, not by position, so the ids can skip numbers (3 is absent). Two
         // constructor shapes are used. Equipment entries pass two string arrays, the current value

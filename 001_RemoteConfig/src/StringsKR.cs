@@ -1146,10 +1146,8 @@ public class StringsKR : Strings {
 		ITEM_VOID_STAFF_NAME = "산성 지팡이";
 		// The limit of 3 is literal text and is not read from any value here.
 		ITEM_MAX = "경기 당 3 항목의 최대";
-		// Prefix joined straight onto a stat label in the equipment texts, with no space or
-		// newline in between. For example, this value + SKILL_EFFECT_ATTACK + ": +1" gives "경기 중
-		// 영구공격: +1".
-		STATS_PERMANENT_EQUIPMENT = "경기 중 영구";
+		// Prefix of the equipment texts, on a line of its own above the stat labels.
+		STATS_PERMANENT_EQUIPMENT = "경기 중 영구\n";
 		MENU_EQUIPMENT = "장비";
 
 		// Keyed by a byte item id. The ids are the listed numbers, not positions, and 3 has no
