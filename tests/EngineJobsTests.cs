@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>The 002_part components that need only the engine, run through frames and messages.</summary>
+/// <summary>The game components that need only the engine, run through frames and messages.</summary>
 public class EngineJobsTests : SceneTest
 {
     [Fact]
