@@ -37,7 +37,7 @@ namespace RemoteConfig
 			{
 				try
 				{
-					for (int i = 0, len = (int)split.Length; i < len; i++)
+					for (int i = 0, len = split.Length; i < len; i++)
 					{
 						switch (i)
 						{
