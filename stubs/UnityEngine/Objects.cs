@@ -305,7 +305,10 @@ namespace UnityEngine
             if (d.magnitude > 0) forward = d.normalized;
         }
 
-        /// <summary>Moves by the vector given, in world space or along the axes of the direction faced (Space.Self).</summary>
+        /// <summary>
+        /// Moves by the vector given, in world space, or with Space.Self along the axes of the
+        /// direction faced.
+        /// </summary>
         public void Translate(Vector3 translation, Space relativeTo)
         {
             if (relativeTo == Space.Self)
